@@ -314,7 +314,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 userType.Activator = Activate_0_RadRadialGauge;
                 // Content property: child elements written directly inside RadRadialGauge in
                 // markup go into Indicators without a property element.
-                userType.SetContentPropertyName("Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge.Indicators");
+                userType.SetContentPropertyName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge.Indicators");
                 
                 // AddMemberName records names only. The XamlMember objects come from
                 // CreateXamlMember when looked up by "<type>.<member>". Each value-typed member
@@ -461,7 +461,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 userType.Activator = Activate_8_SegmentedRadialGaugeIndicator;
                 // Child elements written directly inside this indicator in markup go into
                 // Segments.
-                userType.SetContentPropertyName("Telerik.UI.Xaml.Controls.DataVisualization.SegmentedRadialGaugeIndicator.Segments");
+                userType.SetContentPropertyName("Telerik.UI.Xaml.Controls.DataVisualization.SegmentedGaugeIndicator.Segments");
                 xamlType = userType;
                 break;
 
