@@ -78,9 +78,9 @@ namespace Windows.UI.Xaml
             object instance = xamlType.ActivateInstance();
             SetAttributes(provider, element, xamlType, instance);
 
+            global::Windows.UI.Xaml.Markup.IXamlMember content = xamlType.ContentProperty;
             foreach (global::System.Xml.Linq.XElement child in element.Elements())
             {
-                global::Windows.UI.Xaml.Markup.IXamlMember content = xamlType.ContentProperty;
                 if (content == null)
                 {
                     throw new global::System.InvalidOperationException("Type " + xamlType.FullName + " has no content property for " + child.Name.LocalName);
