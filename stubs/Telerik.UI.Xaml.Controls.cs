@@ -124,38 +124,43 @@ namespace Telerik.UI.Xaml.Controls.DataVisualization
     }
 }
 
-namespace Telerik.UI.Xaml.Controls.Chart.Chart_XamlTypeInfo
+namespace Telerik.UI.Xaml.Controls
 {
-    public class XamlMetaDataProvider : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    /// <summary>
+    /// The stand-in's own base for the library's four metadata providers: they know no type beyond
+    /// the app's own, so they answer null.
+    /// </summary>
+    public class LibraryMetadataProvider : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
     {
         public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type) { return null; }
         public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName) { return null; }
+    }
+}
+
+namespace Telerik.UI.Xaml.Controls.Chart.Chart_XamlTypeInfo
+{
+    public class XamlMetaDataProvider : global::Telerik.UI.Xaml.Controls.LibraryMetadataProvider
+    {
     }
 }
 
 namespace Telerik.UI.Xaml.Controls.DataVisualization.DataVisualization_XamlTypeInfo
 {
-    public class XamlMetaDataProvider : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    public class XamlMetaDataProvider : global::Telerik.UI.Xaml.Controls.LibraryMetadataProvider
     {
-        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type) { return null; }
-        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName) { return null; }
     }
 }
 
 namespace Telerik.UI.Xaml.Controls.Input.Input_XamlTypeInfo
 {
-    public class XamlMetaDataProvider : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    public class XamlMetaDataProvider : global::Telerik.UI.Xaml.Controls.LibraryMetadataProvider
     {
-        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type) { return null; }
-        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName) { return null; }
     }
 }
 
 namespace Telerik.UI.Xaml.Controls.Primitives.Primitives_XamlTypeInfo
 {
-    public class XamlMetaDataProvider : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    public class XamlMetaDataProvider : global::Telerik.UI.Xaml.Controls.LibraryMetadataProvider
     {
-        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type) { return null; }
-        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName) { return null; }
     }
 }
