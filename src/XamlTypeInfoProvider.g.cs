@@ -987,7 +987,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
         private void set_29_MarkerGaugeIndicator_Content(object instance, object Value)
         {
             global::Telerik.UI.Xaml.Controls.DataVisualization.MarkerGaugeIndicator that = (global::Telerik.UI.Xaml.Controls.DataVisualization.MarkerGaugeIndicator)instance;
-            that.Content = (global::System.Object) Value;
+            that.Content = Value;
         }
 
         private object get_30_MarkerGaugeIndicator_ContentTemplate(object instance)
