@@ -1021,15 +1021,13 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
         private global::Windows.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)
         {
             global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember xamlMember = null;
-            global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType userType;
             switch (longMemberName)
             {
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadGauge.Indicators":
                 // Looking up the declaring type creates and caches it, with its base chain and
-                // standard-name entries, before the member is built. The cast holds because each
-                // of these names is handled by a XamlUserType case in CreateXamlType.
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
+                // standard-name entries, before the member is built.
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
                 // XamlMember takes the short member name and the type name of the member's value.
                 // That type name must resolve through GetXamlTypeByName, or the member's type is
                 // unknown.
@@ -1043,7 +1041,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator.Value":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "Value", "Double");
             
                 // Flagged as a dependency property, while reads and writes still go through the
@@ -1055,7 +1053,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator.StartValue":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "StartValue", "Double");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1065,7 +1063,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator.Owner":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator");
                 // Owner is typed as GaugePanel and is read-only. Markup cannot assign it.
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "Owner", "Telerik.UI.Xaml.Controls.DataVisualization.GaugePanel");
                 xamlMember.Getter = get_3_GaugeIndicator_Owner;
@@ -1075,7 +1073,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator.IsAnimated":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "IsAnimated", "Boolean");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1085,7 +1083,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator.AnimationDuration":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "AnimationDuration", "Windows.UI.Xaml.Duration");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1095,7 +1093,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator.AnimationEasing":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.GaugeIndicator");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "AnimationEasing", "Windows.UI.Xaml.Media.Animation.EasingFunctionBase");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1105,7 +1103,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.RadControl.CurrentVisualState":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.RadControl");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.RadControl");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "CurrentVisualState", "String");
                 xamlMember.Getter = get_7_RadControl_CurrentVisualState;
             
@@ -1115,7 +1113,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadGauge.MinValue":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "MinValue", "Double");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1125,7 +1123,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadGauge.MaxValue":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "MaxValue", "Double");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1135,7 +1133,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge.MinAngle":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "MinAngle", "Double");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1145,7 +1143,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge.MaxAngle":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "MaxAngle", "Double");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1155,7 +1153,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadGauge.LabelStep":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "LabelStep", "Double");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1165,7 +1163,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadGauge.TickStep":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "TickStep", "Double");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1175,7 +1173,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge.TickRadiusScale":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "TickRadiusScale", "Double");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1185,7 +1183,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge.LabelRadiusScale":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "LabelRadiusScale", "Double");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1195,7 +1193,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadGauge.LabelTemplate":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "LabelTemplate", "Windows.UI.Xaml.DataTemplate");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1205,7 +1203,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadGauge.MiddleTickStep":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
                 // Declared as "Int32", which must match the Int32 key in CreateXamlType and the
                 // int unboxing in its setter.
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "MiddleTickStep", "Int32");
@@ -1217,7 +1215,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadGauge.MajorTickStep":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "MajorTickStep", "Int32");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1227,7 +1225,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadGauge.TickTemplate":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "TickTemplate", "Windows.UI.Xaml.DataTemplate");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1237,7 +1235,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadGauge.MiddleTickTemplate":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "MiddleTickTemplate", "Windows.UI.Xaml.DataTemplate");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1247,7 +1245,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadGauge.MajorTickTemplate":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "MajorTickTemplate", "Windows.UI.Xaml.DataTemplate");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1257,7 +1255,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge.IndicatorRadiusScale":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.RadRadialGauge");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "IndicatorRadiusScale", "Double");
                 // Target type DependencyObject: the attached property may be set on any
                 // DependencyObject, not only on RadRadialGauge.
@@ -1272,7 +1270,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.SegmentedGaugeIndicator.Segments":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.SegmentedGaugeIndicator");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.SegmentedGaugeIndicator");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "Segments", "Telerik.UI.Xaml.Controls.DataVisualization.IndicatorSegmentCollection");
                 xamlMember.Getter = get_23_SegmentedGaugeIndicator_Segments;
             
@@ -1283,7 +1281,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.BarIndicatorSegment.Thickness":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.BarIndicatorSegment");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.BarIndicatorSegment");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "Thickness", "Double");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1293,7 +1291,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.BarIndicatorSegment.Stroke":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.BarIndicatorSegment");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.BarIndicatorSegment");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "Stroke", "Windows.UI.Xaml.Media.Brush");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1303,7 +1301,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.BarIndicatorSegment.Length":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.BarIndicatorSegment");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.BarIndicatorSegment");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "Length", "Double");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1313,7 +1311,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.BarGaugeIndicator.Brush":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.BarGaugeIndicator");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.BarGaugeIndicator");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "Brush", "Windows.UI.Xaml.Media.Brush");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1323,7 +1321,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.BarGaugeIndicator.Thickness":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.BarGaugeIndicator");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.BarGaugeIndicator");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "Thickness", "Double");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1333,7 +1331,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.MarkerGaugeIndicator.Content":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.MarkerGaugeIndicator");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.MarkerGaugeIndicator");
                 // "Object" as the member type means no conversion target narrower than Object is
                 // given for markup values.
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "Content", "Object");
@@ -1345,7 +1343,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.MarkerGaugeIndicator.ContentTemplate":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.MarkerGaugeIndicator");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.MarkerGaugeIndicator");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "ContentTemplate", "Windows.UI.Xaml.DataTemplate");
             
                 xamlMember.SetIsDependencyProperty();
@@ -1355,7 +1353,7 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 break;
 
             case "Telerik.UI.Xaml.Controls.DataVisualization.MarkerGaugeIndicator.IsRotated":
-                userType = (global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlUserType)GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.MarkerGaugeIndicator");
+                GetXamlTypeByName("Telerik.UI.Xaml.Controls.DataVisualization.MarkerGaugeIndicator");
                 xamlMember = new global::GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo.XamlMember(this, "IsRotated", "Boolean");
             
                 xamlMember.SetIsDependencyProperty();
