@@ -587,15 +587,10 @@ namespace GaugeWithNegativeValues.GaugeWithNegativeValues_XamlTypeInfo
                 if (_otherProviders == null)
                 {
                     _otherProviders = new global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider>();
-                    global::Windows.UI.Xaml.Markup.IXamlMetadataProvider prov;
-                    prov = new global::Telerik.UI.Xaml.Controls.Chart.Chart_XamlTypeInfo.XamlMetaDataProvider();
-                    _otherProviders.Add(prov);
-                    prov = new global::Telerik.UI.Xaml.Controls.DataVisualization.DataVisualization_XamlTypeInfo.XamlMetaDataProvider();
-                    _otherProviders.Add(prov);
-                    prov = new global::Telerik.UI.Xaml.Controls.Input.Input_XamlTypeInfo.XamlMetaDataProvider();
-                    _otherProviders.Add(prov);
-                    prov = new global::Telerik.UI.Xaml.Controls.Primitives.Primitives_XamlTypeInfo.XamlMetaDataProvider();
-                    _otherProviders.Add(prov);
+                    _otherProviders.Add(new global::Telerik.UI.Xaml.Controls.Chart.Chart_XamlTypeInfo.XamlMetaDataProvider());
+                    _otherProviders.Add(new global::Telerik.UI.Xaml.Controls.DataVisualization.DataVisualization_XamlTypeInfo.XamlMetaDataProvider());
+                    _otherProviders.Add(new global::Telerik.UI.Xaml.Controls.Input.Input_XamlTypeInfo.XamlMetaDataProvider());
+                    _otherProviders.Add(new global::Telerik.UI.Xaml.Controls.Primitives.Primitives_XamlTypeInfo.XamlMetaDataProvider());
                 };
                 return _otherProviders;
             }
